@@ -1,0 +1,10 @@
+namespace ProBuilder2.Common
+{
+	public enum EntityType
+	{
+		Occluder,
+		Detail,
+		Trigger,
+		Collider
+	}
+}
